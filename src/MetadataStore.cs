@@ -5,24 +5,16 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Microsoft.Windows.Design.Metadata;
 using Microsoft.Windows.Design.Model;
-using Microsoft.Windows.Design.PropertyEditing;
-using System.Windows.Design;
 using Infragistics.Controls.Grids.Design;
-using Microsoft.Windows.Design.Interaction;
-using Microsoft.Windows.Design.Services;
 using System.Diagnostics.CodeAnalysis;
 using Infragistics.Windows.DesignTime.Services;
-using Infragistics.Windows.DesignTime.Services.Extensions;
-using Infragistics.Windows.DesignTime.DesignPackages;
 using Infragistics.Windows.DesignTime.Utilities;
-using Infragistics.Windows.DesignTime.Utilities.Extensions;
 using Infragistics.Windows.DesignTime.Util.Shared;
 using System.Windows.Markup;
 using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Windows.Design;
 
-using System.Windows.Design.PropertyEditing;
 
 namespace Infragistics.Controls.Grids.XamPivotGridDesign 
 {
