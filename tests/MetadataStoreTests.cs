@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Infragistics.Controls.Grids;
+using Infragistics.Controls.Grids.Design;
 using Infragistics.Controls.Grids.Primitives;
 using Infragistics.Controls.Grids.XamPivotGridDesign;
 using Microsoft.Windows.Design;
@@ -55,6 +58,20 @@ namespace PivotGrid.Design.Tests
 			Assert.True(browsable(false, false, true));
 			Assert.False(browsable(false, true, true));
 			Assert.False(browsable(true, false, false));
+		}
+
+		[Fact]
+		public void EveryKeyThatMetadataStorePassesToSRHasAText()
+		{
+			string directory = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(directory, "src", "MetadataStore.cs")))
+				directory = Path.GetDirectoryName(directory);
+			string source = File.ReadAllText(Path.Combine(directory, "src", "MetadataStore.cs"));
+
+			string[] keys = Regex.Matches(source, "SR\\.GetString\\(\"([^\"]+)\"\\)").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray();
+
+			Assert.Equal(502, keys.Length);
+			Assert.DoesNotContain(keys, key => string.IsNullOrEmpty(SR.GetString(key)));
 		}
 	}
 }
