@@ -34,7 +34,9 @@ namespace Infragistics.Controls.Grids.XamPivotGridDesign
 				// This is true only when the host process's main module is named exactly
 				// "devenv.exe". Equals here is an ordinal, case-sensitive comparison, so any other
 				// host or casing gives false.
-				bool isVS = Process.GetCurrentProcess().MainModule.ModuleName.Equals("devenv.exe");
+				bool isVS;
+				using (Process currentProcess = Process.GetCurrentProcess())
+					isVS = currentProcess.MainModule.ModuleName.Equals("devenv.exe");
 				// This is true whenever ToolboxBrowsableBehaviorType is non-null. It is computed
 				// once and passed unchanged to every ConstructToolboxBrowsableAttribute call
 				// below.
