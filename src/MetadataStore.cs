@@ -47,8 +47,8 @@ namespace Infragistics.Controls.Grids.XamPivotGridDesign
 				// This variable is reassigned before each block. Every AddCustomAttributes call
 				// that follows uses whichever type was looked up last.
 				Type t;
-				// This holds the attribute for the current type only. It is rebuilt for every
-				// type, so no instance is shared between types.
+				// This holds the attribute for the current type only. It is reassigned for every
+				// type.
 				Attribute toolboxBrowsableAttribute = null;
 				// Every type below is resolved by full name against this assembly. If a type is
 				// renamed or moved to another namespace, GetType returns null for it, and the
@@ -57,7 +57,7 @@ namespace Infragistics.Controls.Grids.XamPivotGridDesign
 				// This runs before any type lookup, on every access of the getter.
 				Utility.SendWebRequest( new RequestData( thisAssembly, "Read attributes" ) );
 
-				// The four-argument shape used from here on is the same for nearly every type. The
+				// The five-argument shape used from here on is the same for nearly every type. The
 				// last argument is !string.IsNullOrEmpty(""), which is always false. It becomes
 				// true only for the types that pass a real toolbox category string.
 				t = thisAssembly.GetType("Infragistics.Controls.Grids.PivotExtensions");
